@@ -2,13 +2,9 @@ using System;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using Telvovio.General;
-using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.SessionInformation;
-using Telvovio.General.NativeMethod;
-using Telvovio.General.DatabaseServer;
 using Telvovio.General.GeneratedBy;
-using static Telvovio.General.GBoolean;
 
 
 namespace Telvovio.Isir.Server {

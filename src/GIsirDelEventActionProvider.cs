@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Reflection;
 using Telvovio.General;
-using Telvovio.General.DatabaseServer;
-using Telvovio.General.ErrorBox;
 using Telvovio.Zud.BaseProviders;
 using Telvovio.Services.EventProcessorInterface;
 

@@ -10,7 +10,6 @@ namespace Telvovio.Isir.Server
   using GDateTime = Telvovio.General.GDateTime;
   using GBoolean = System.Boolean;
   using GFloat = System.Double;
-  using GByteArray = Telvovio.General.GByteArray;
 
 	/// <summary>
 	/// VAS.SPG_INTSEGISRZPX8
