@@ -13,7 +13,7 @@ namespace Telvovio.Zud.BaseProviders
 		protected GEventActionProvider(int eventId, string eventTypeId, DateTime eventArised, Hashtable eventParameters,
 			string actionTypeId, Hashtable actionParameters, IGProcessorOrder processorOrder, object context)
 		{
-			m_actionParameters = actionParameters ?? new Hashtable();
+			m_actionParameters = actionParameters;
 		}
 
 		/// <summary>The action parameter as text, "" when it is missing.</summary>
