@@ -18,11 +18,9 @@ namespace Telvovio.General
 			: base($"{errorCode} ({messageCode}{(assembly == null ? "" : ", " + assembly.GetName().Name)}){(text == null ? "" : ": " + text)}", innerException)
 		{
 			ErrorCode = errorCode;
-			MessageCode = messageCode;
 		}
 
 		public int ErrorCode { get; }
-		public int MessageCode { get; }
 	}
 
 	public class GArgumentNullException : GException

@@ -75,10 +75,10 @@ namespace Telvovio.General
 	{
 		private string m_value;
 
-		public GString(ushort maxLength) { MaxLength = maxLength; }
-		public GString(string value) : this((ushort)(value?.Length ?? 0)) { m_value = value; }
+		/// <summary>An empty holder for a column of that length; the database keeps to the length.</summary>
+		public GString(ushort maxLength) { }
+		public GString(string value) { m_value = value; }
 
-		public ushort MaxLength { get; }
 		public string SourceColumn { get; set; }
 		public DbType DbType => DbType.String;
 		public bool IsNull { get => m_value == null; set => m_value = value ? null : m_value ?? ""; }
