@@ -129,7 +129,8 @@ BEGIN
   IF a_smaz_odl_riz = 1 THEN
     DELETE FROM vas.gindiso WHERE spis_znacka IN (SELECT spis_znacka FROM vas.gindisu
       WHERE spis_znacka_hl IS NOT NULL AND spis_znacka_hl <> spis_znacka);
-    DELETE FROM vas.gindisu WHERE spis_znacka_hl IS NOT NULL AND spis_znacka_hl <> spis_znacka;
+    DELETE FROM vas.gindisu WHERE spis_znacka IN (SELECT spis_znacka FROM vas.gindisu
+      WHERE spis_znacka_hl IS NOT NULL AND spis_znacka_hl <> spis_znacka);
   END IF;
 END;
 $$ LANGUAGE plpgsql;

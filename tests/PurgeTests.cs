@@ -10,7 +10,7 @@ namespace Telvovio.Isir.Server.Tests
 		static void Seed(int major, int minor, int patch)
 		{
 			Db.Reset(major, minor, patch);
-			Db.Scalar("INSERT INTO vas.gindisu (id_isir, spis_znacka, spis_znacka_hl) VALUES (1, 'INS 1', NULL), (2, 'INS 1', 'INS 1'), (3, 'INS 2', 'INS 1');"
+			Db.Scalar("INSERT INTO vas.gindisu (id_isir, spis_znacka, spis_znacka_hl) VALUES (1, 'INS 1', NULL), (2, 'INS 1', 'INS 1'), (3, 'INS 2', 'INS 1'), (4, 'INS 2', NULL);"
 				+ " INSERT INTO vas.gindiso (spis_znacka, id_osoby, druh_role_v_riz) VALUES ('INS 1', 'D', 'DLUZNIK'), ('INS 1', 'S', 'SPRAVCE'),"
 				+ " ('INS 1', 'V', 'VERITEL'), ('INS 1', 'VP', 'VERITELPRI'), ('INS 2', 'D2', 'DLUZNIK')");
 		}
@@ -22,8 +22,8 @@ namespace Telvovio.Isir.Server.Tests
 			=> new GIsirDelEventActionProvider(1, "isir", DateTime.Now, null, "purge", Db.Parameters(parameters), null).Run();
 
 		[Theory]
-		[InlineData("SmazSpravce", "D,D2,V,VP;1,2,3")]
-		[InlineData("SmazVeritele", "D,D2,S;1,2,3")]
+		[InlineData("SmazSpravce", "D,D2,V,VP;1,2,3,4")]
+		[InlineData("SmazVeritele", "D,D2,S;1,2,3,4")]
 		[InlineData("SmazOdlRiz", "D,S,V,VP;1,2")]
 		public void ChosenCategoryGoesAndTheRestStays(string flag, string remaining)
 		{
@@ -37,10 +37,10 @@ namespace Telvovio.Isir.Server.Tests
 		{
 			Seed(380, 0, 0);
 			Purge();
-			Assert.Equal("D,D2,S,V,VP;1,2,3", Remaining());
+			Assert.Equal("D,D2,S,V,VP;1,2,3,4", Remaining());
 			Seed(378, 5, 23);
 			Purge("SmazSpravce=true", "SmazVeritele=true", "SmazOdlRiz=true");
-			Assert.Equal("D,D2,S,V,VP;1,2,3", Remaining());
+			Assert.Equal("D,D2,S,V,VP;1,2,3,4", Remaining());
 		}
 	}
 }
