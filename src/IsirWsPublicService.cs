@@ -62,7 +62,7 @@ namespace Telvovio.Isir.Server {
         public event getIsirWsPublicPodnetIdCompletedEventHandler getIsirWsPublicPodnetIdCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="getIsirWsPublicIdDataRequest", RequestNamespace="http://isirpublicws.cca.cz/types/", ResponseElementName="getIsirWsPublicDataResponse", ResponseNamespace="http://isirpublicws.cca.cz/types/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestElementName="getIsirWsPublicIdDataRequest", RequestNamespace="http://isirpublicws.cca.cz/types/", ResponseElementName="getIsirWsPublicIdDataResponse", ResponseNamespace="http://isirpublicws.cca.cz/types/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("data", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public Telvovio.Isir.Interface.isirWsPublicData[] getIsirWsPublicPodnetId([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] long idPodnetu, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] out Telvovio.Isir.Interface.isirWsPublicStatus status) {
             object[] results = this.Invoke("getIsirWsPublicPodnetId", new object[] {

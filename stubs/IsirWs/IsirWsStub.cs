@@ -50,7 +50,7 @@ namespace IsirWsStub
 		private XElement Answer(long idPodnetu)
 		{
 			long newest = m_records.Count == 0 ? 0 : (long)m_records.Last().Element("id");
-			var response = new XElement(Types + "getIsirWsPublicDataResponse");
+			var response = new XElement(Types + "getIsirWsPublicIdDataResponse");
 			if (idPodnetu > newest)
 				response.Add(new XElement("status", new XElement("stav", "CHYBA"), new XElement("kodChyby", 2),
 					new XElement("popisChyby", "idPodnetu " + idPodnetu + " je za posledním záznamem " + newest)));
