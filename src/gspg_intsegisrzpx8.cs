@@ -3,14 +3,6 @@ using Telvovio.General;
 
 namespace Telvovio.Isir.Server
 {
-  using GInt64 = System.Int64;
-  using GInt32 = System.Int32;
-  using GInt16 = System.Int16;
-  using GString = Telvovio.General.GString;
-  using GDateTime = Telvovio.General.GDateTime;
-  using GBoolean = System.Boolean;
-  using GFloat = System.Double;
-
 	/// <summary>
 	/// VAS.SPG_INTSEGISRZPX8
 	/// </summary>
@@ -2132,7 +2124,7 @@ namespace Telvovio.Isir.Server
     /// sent comes from a_log_por_cislo, not from the LogPorCislo argument.
     /// </summary>
     [Obsolete]
-    public void ExecuteGin(GBoolean AutoLog, GBoolean AutoEndTrans, GInt32 LogPorCislo)
+    public void ExecuteGin(bool AutoLog, bool AutoEndTrans, int LogPorCislo)
     {
       // Any failure reported during the result check passes straight through to the caller.
       Execute();
