@@ -615,13 +615,13 @@ namespace Telvovio.Isir.Server
 				GDateTime hodnota = new GDateTime();
 				// The offset is cut off before parsing, so the local time is kept as written and
 				// is not converted.
-				string hodnotaRetezecPosunListopad = (string)OdstraneniCasovehoPosunu(hodnotaRetezec);
+				string hodnotaRetezecBezPosunu = OdstraneniCasovehoPosunu(hodnotaRetezec);
 				DateTime resDate;
 				// The DateTime check filters unparseable text before ParseValue, turning bad dates
 				// into null instead of an error.
-				if (DateTime.TryParse(hodnotaRetezecPosunListopad, out resDate))
+				if (DateTime.TryParse(hodnotaRetezecBezPosunu, out resDate))
 				{
-					hodnota.ParseValue(hodnotaRetezecPosunListopad);
+					hodnota.ParseValue(hodnotaRetezecBezPosunu);
 					if (!hodnota.IsNull) //nevalidni datum může být pak null
 						if (hodnota.Value < GDateTime.MinValue || hodnota.Value > GDateTime.MaxValue) //nevalidni datum je > jak 31.12.9999
 							hodnota.IsNull = true;
@@ -643,11 +643,11 @@ namespace Telvovio.Isir.Server
 				GString hodnotaRetezec = VratHodnotuPolozkyZPoznamkyS(poznamka, polozka, 254);
 				GDate hodnota = new GDate();
 				// The same offset removal and range rules as for date-times apply to plain dates.
-				string hodnotaRetezecPosunListopad = (string)OdstraneniCasovehoPosunu(hodnotaRetezec);
+				string hodnotaRetezecBezPosunu = OdstraneniCasovehoPosunu(hodnotaRetezec);
 				DateTime resDate;
-				if (DateTime.TryParse(hodnotaRetezecPosunListopad, out resDate))
+				if (DateTime.TryParse(hodnotaRetezecBezPosunu, out resDate))
 				{
-					hodnota.ParseValue(hodnotaRetezecPosunListopad);
+					hodnota.ParseValue(hodnotaRetezecBezPosunu);
 					if (!hodnota.IsNull) //nevalidni datum může být pak null
 						if (hodnota.Value < GDateTime.MinValue || hodnota.Value > GDateTime.MaxValue) //nevalidni datum je > jak 31.12.9999
 							hodnota.IsNull = true;
